@@ -14,7 +14,7 @@ public class LanguageLoader : MonoBehaviour {
 	public static int[] Character;
 	public static string[] USA_Dialogs, Spanish_Dialogs, Portuguese_Dialogs;
 	public static bool[] UpdateLanguageComplete;
-	public int IndexSize;
+	public int IndexSize = 57;
    
     void Start()
     {
