@@ -14,12 +14,12 @@ public class LanguageLoader : MonoBehaviour {
 	public static int[] Character;
 	public static string[] USA_Dialogs, Spanish_Dialogs, Portuguese_Dialogs;
 	public static bool[] UpdateLanguageComplete;
-	public int IndexSize = 57;
+	public int IndexSize = 58;
    
     void Start()
     {
-        // Every table is sized by IndexSize, and the fixed assignments below go up to index 56.
-        // IndexSize therefore has to be at least 57, or Start throws before the language is
+        // Every table is sized by IndexSize, and the fixed assignments below go up to index 57.
+        // IndexSize therefore has to be at least 58, or Start throws before the language is
         // chosen.
         UpdateLanguageComplete = new bool[IndexSize];
 		USA = new string[IndexSize];
@@ -98,7 +98,7 @@ public class LanguageLoader : MonoBehaviour {
 		UN_KEY_COMMONLANG[54] = 54;
 		UN_KEY_COMMONLANG[55] = 55;
 		UN_KEY_COMMONLANG[56] = 56;
-		UN_KEY_COMMONLANG[56] = 57;
+		UN_KEY_COMMONLANG[57] = 57;
 
 
 		// Index i here must match slot i of UN_KEY_COMMONLANG and the same index in the Spanish
@@ -160,7 +160,7 @@ public class LanguageLoader : MonoBehaviour {
 		USA[54] = "Play";
 		USA[55] = "Congratulations";
 		USA[56] = "Times Up";
-		USA[56] = "Previous Episode";
+		USA[57] = "Previous Episode";
 
 		
 		
@@ -222,7 +222,7 @@ public class LanguageLoader : MonoBehaviour {
 		Spanish[54] = "Jugar";
 		Spanish[55] = "Enhorabuena";
 		Spanish[56] = "Se acabÃ³ el tiempo";
-		Spanish[56] = "Anterior Episodio";
+		Spanish[57] = "Anterior Episodio";
 
 		
 		Portuguese[0] = "Jogar";
@@ -282,7 +282,7 @@ public class LanguageLoader : MonoBehaviour {
 		Portuguese[54] = "Jogar";
 		Portuguese[55] = "ParabÃ©ns";
 		Portuguese[56] = "Tiempo Esgotado";
-		Portuguese[56] = "Anterior EpisÃ³dio";
+		Portuguese[57] = "Anterior EpisÃ³dio";
 
 		// Dialogue line number within its scene. Together with SceenKey it forms the key
 		// SceenKey+"DialogGet"+UN_KEY. For example, entry 6 becomes "11DialogGet0" and entry 30

@@ -47,6 +47,8 @@ public class LanguageLoaderTests {
 		Call(loader, "Update");
 		Assert.Equal("Play", PlayerPrefs.GetString("LANG0"));
 		Assert.Equal("Total Score", PlayerPrefs.GetString("LANG99"));
+		Assert.Equal("Times Up", PlayerPrefs.GetString("LANG56"));
+		Assert.Equal("Previous Episode", PlayerPrefs.GetString("LANG57"));
 		Assert.Equal(LanguageLoader.USA_Dialogs[0], PlayerPrefs.GetString("1DialogGet0"));
 		Assert.Equal(3, PlayerPrefs.GetInt("1CharGet1"));
 		Assert.Equal(LanguageLoader.USA_Dialogs[40], PlayerPrefs.GetString("17DialogGet12"));
