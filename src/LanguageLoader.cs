@@ -484,12 +484,14 @@ public class LanguageLoader : MonoBehaviour {
 		PlayerPrefs.SetInt("GetTotalDialog17", 13);
 		
 	
-		// A GLC value of 0 is handled as a first run: English (1) is chosen and stored. A stored
-		// selection of 0 is treated the same way, so LanguageSelected is never left at 0.
+		// A GLC value of 0 is handled as a first run: English (1) is chosen and stored, and GLC is
+		// set so later starts restore the stored selection. A stored selection of 0 is treated the
+		// same way, so LanguageSelected is never left at 0.
 		if(PlayerPrefs.GetInt("GLC")==0)
 		{
 			AppCount.LanguageSelected=1;
 			PlayerPrefs.SetInt("SelectedLanuuage",1);
+			PlayerPrefs.SetInt("GLC",1);
 		}
 		else
 		{

@@ -68,6 +68,20 @@ public class LanguageLoaderTests {
 	}
 
 	[Fact]
+	public void RestartRestoresTheSelection()
+	{
+		SelectLanguage(StartGame(), 3);
+		StartGame();
+		Assert.Equal(3, AppCount.LanguageSelected);
+		Assert.Equal("Jogar", PlayerPrefs.GetString("LANG0"));
+
+		PlayerPrefs.SetInt("SelectedLanuuage", 0);
+		Call(new LanguageLoader(), "Start");
+		Assert.Equal(1, AppCount.LanguageSelected);
+		Assert.Equal(1, PlayerPrefs.GetInt("SelectedLanuuage"));
+	}
+
+	[Fact]
 	public void UnknownLanguageKeepsTheTexts()
 	{
 		LanguageLoader loader = StartGame();
