@@ -459,6 +459,90 @@ public class LanguageLoader : MonoBehaviour {
 		USA_Dialogs[38]=  "Congratulations, you have solved the mystery behind Stuart Lange`s murder.  \t  ";
 		USA_Dialogs[39]=  "There are plenty of other cases out there just waiting to be solved by Ray Bennet.\t     ";
 		USA_Dialogs[40]=  "Try out the other episodes from Mystery Case.\t     ";
+
+		Spanish_Dialogs[0]=  "Hola, Sra. Lange. Disculpe que la moleste a esta hora. ¿Qué me puede decir del Sr. Snow?";
+		Spanish_Dialogs[1]=  "Somos amigos desde la universidad. Él siempre ha sido nuestro apoyo.";
+		Spanish_Dialogs[2]=  "¡¡¡Hmmmmn!!! ¿Pero no estaba él en contra de la decisión de vender esta compañía?";
+		Spanish_Dialogs[3]=  "Sí, lo estaba. ¿Pero qué tiene eso que ver con el caso? ¿No pensará que él mató a mi esposo?";
+		Spanish_Dialogs[4]=  "No podemos decir nada por ahora, Sra. Lange. Ya me retiro.";
+		Spanish_Dialogs[5]=  "¿Qué es esto?";
+		Spanish_Dialogs[6]=  "Sin el Sr. Lange, la autoridad operativa de 'Lange Chemicals' pasa al Sr. Snow.";
+		Spanish_Dialogs[7]=  "Sin embargo, en ausencia del Sr. Snow, Edward Parker se convertirá en el jefe de la compañía.";
+		Spanish_Dialogs[8]=  "Debería revisar el apartamento de Harry una vez más.";
+		Spanish_Dialogs[9]=  "Si él reunía trapos sucios de cada ejecutivo, aquí tiene que haber algo importante.";
+		Spanish_Dialogs[10]=  "Qué extraño. No hay rastro en esta laptop de los informes que encontré sobre el Sr. Snow. Quizás Harry los borró.";
+		Spanish_Dialogs[11]=  "¿Pero por qué los borraría y guardaría los demás? No tiene sentido.";
+		Spanish_Dialogs[12]=  "Hicieron copias de todos los archivos y fotos que alguna vez existieron en este sistema. Veamos qué puedo encontrar.";
+		Spanish_Dialogs[13]=  "Según estos archivos, Emmet Parker tiene un historial de mal comportamiento. El Sr. Lange esperaba echar a su sobrino del negocio familiar.";
+		Spanish_Dialogs[14]=  "Además, los archivos y fotos del Sr. Snow nunca existieron. Se hicieron en otro sistema. ¿Alguien intenta incriminar al Sr. Snow?";
+		Spanish_Dialogs[15]=  "Sin el Sr. Lange ni el Sr. Snow, el Sr. Parker tendrá el control de toda la compañía. Mejor voy a hablar con él.";
+		Spanish_Dialogs[16]=  "El Sr. Parker está en la planta ahora mismo. Veamos qué puedo encontrar aquí.";
+		Spanish_Dialogs[17]=  "Edward sabía que su tío planeaba sacarlo de la compañía. Tengo que investigar más a fondo.";
+		Spanish_Dialogs[18]=  "Esta sala sirve de laboratorio de experimentos y también de cuarto oscuro. Hay pocas posibilidades de encontrar algo aquí, pero al menos tengo que intentarlo.";
+		Spanish_Dialogs[19]=  "Con razón estas fotos de la Srta. Jones me resultaban tan familiares. Son las que se encontraron en el apartamento de Harry.";
+		Spanish_Dialogs[20]=  "Al parecer, Edward editó las fotos y se reemplazó a sí mismo por el Sr. Snow. ¡¡¡¡Muy astuto!!!!";
+		Spanish_Dialogs[21]=  "Mejor voy a avisarle al Sr. Snow que lo están incriminando.";
+		Spanish_Dialogs[22]=  "¿¿Qué pasó?? ¿Por qué están vaciando la oficina del Sr. Snow?";
+		Spanish_Dialogs[23]=  "Edward debe haberle mostrado a la Sra. Lange las fotos falsas y el expediente. Sin el Sr. Snow, Edward asumirá el cargo de Presidente.";
+		Spanish_Dialogs[24]=  "No tengo ninguna prueba concreta para arrestar al Sr. Edward. Tengo que ser astuto.";
+		Spanish_Dialogs[25]=  "¿Hola, Sr. Parker?";
+		Spanish_Dialogs[26]=  "¿Todo bien, detective? ¿Por qué me llamó aquí?";
+		Spanish_Dialogs[27]=  "El sheriff encontró algo de gran importancia. Está por aquí en alguna parte.";
+		Spanish_Dialogs[28]=  "Después de todo, estábamos equivocados. El choque fue un accidente. La caja de puros del Sr. Lange está en condiciones casi perfectas.";
+		Spanish_Dialogs[29]=  "¿Le gustaría un puro, Sr. Parker?";
+		Spanish_Dialogs[30]=  "Eh.. No, gracias, estoy bien.";
+		Spanish_Dialogs[31]=  "Yo tomaré uno. ¿Cómo se abre esta cosa? ¡¡¡Ah!!! Aquí está el pestillo.";
+		Spanish_Dialogs[32]=  "¡¡¡¡¡NOOO!!!!! Vamos a morir.";
+		Spanish_Dialogs[33]=  "¿Y eso por qué, Sr. Parker?";
+		Spanish_Dialogs[34]=  "Ehh....";
+		Spanish_Dialogs[35]=  "Usted manipuló la caja de puros y eso fue lo que mató a su tío y a su chofer.";
+		Spanish_Dialogs[36]=  "Pero...pero...esta está intacta. ¿¿Cómo??";
+		Spanish_Dialogs[37]=  "No había forma de hacerlo confesar. Fui astuto y le pedí prestada otra caja de puros al Sr. Snow. Estuvo más que feliz de ayudar.";
+		Spanish_Dialogs[38]=  "Felicidades, has resuelto el misterio detrás del asesinato de Stuart Lange.";
+		Spanish_Dialogs[39]=  "Hay muchos otros casos por ahí esperando a ser resueltos por Ray Bennet.";
+		Spanish_Dialogs[40]=  "Prueba los otros episodios de Mystery Case.";
+
+		Portuguese_Dialogs[0]=  "Olá, Sra. Lange. Desculpe incomodá-la a esta hora. O que pode me dizer sobre o Sr. Snow?";
+		Portuguese_Dialogs[1]=  "Somos amigos desde a faculdade. Ele sempre foi o nosso apoio.";
+		Portuguese_Dialogs[2]=  "Hmmmmn!!! Mas ele não era contra a decisão de vender esta empresa?";
+		Portuguese_Dialogs[3]=  "Sim, era. Mas o que isso tem a ver com o caso? Não acha que ele matou o meu marido?";
+		Portuguese_Dialogs[4]=  "Não podemos dizer nada por enquanto, Sra. Lange. Vou me retirar agora.";
+		Portuguese_Dialogs[5]=  "O que é isto?";
+		Portuguese_Dialogs[6]=  "Sem o Sr. Lange, a autoridade operacional da 'Lange Chemicals' passa para o Sr. Snow.";
+		Portuguese_Dialogs[7]=  "No entanto, na ausência do Sr. Snow, Edward Parker se tornará o chefe da empresa.";
+		Portuguese_Dialogs[8]=  "Devo verificar o apartamento do Harry mais uma vez.";
+		Portuguese_Dialogs[9]=  "Se ele juntava podres de cada executivo, tem que haver algo importante aqui.";
+		Portuguese_Dialogs[10]=  "Que estranho. Não há nenhum vestígio neste laptop dos relatórios que encontrei sobre o Sr. Snow. Talvez o Harry os tenha apagado.";
+		Portuguese_Dialogs[11]=  "Mas por que ele os apagaria e guardaria os outros? Não faz sentido.";
+		Portuguese_Dialogs[12]=  "Fizeram cópias de todos os arquivos e fotos que já existiram neste sistema. Vamos ver o que consigo encontrar.";
+		Portuguese_Dialogs[13]=  "De acordo com estes arquivos, Emmet Parker tem um histórico de mau comportamento. O Sr. Lange esperava expulsar o sobrinho do negócio da família.";
+		Portuguese_Dialogs[14]=  "Além disso, os arquivos e fotos sobre o Sr. Snow nunca existiram. Foram feitos em outro sistema. Alguém está tentando incriminar o Sr. Snow?";
+		Portuguese_Dialogs[15]=  "Sem o Sr. Lange e o Sr. Snow, o Sr. Parker terá o controle de toda a empresa. É melhor eu ir falar com ele.";
+		Portuguese_Dialogs[16]=  "O Sr. Parker está na fábrica agora. Vamos ver o que consigo encontrar aqui.";
+		Portuguese_Dialogs[17]=  "Edward sabia que o tio planejava tirá-lo da empresa. Preciso investigar mais a fundo.";
+		Portuguese_Dialogs[18]=  "Esta sala serve de laboratório de experiências e também de câmara escura. Há poucas chances de encontrar algo aqui, mas preciso pelo menos tentar.";
+		Portuguese_Dialogs[19]=  "Não admira que estas fotos da Srta. Jones parecessem tão familiares. São as que foram encontradas no apartamento do Harry.";
+		Portuguese_Dialogs[20]=  "Pelo visto, Edward editou as fotos e se substituiu pelo Sr. Snow. Muito esperto!!!!";
+		Portuguese_Dialogs[21]=  "É melhor eu ir avisar o Sr. Snow de que estão tentando incriminá-lo.";
+		Portuguese_Dialogs[22]=  "O que aconteceu?? Por que estão esvaziando o escritório do Sr. Snow?";
+		Portuguese_Dialogs[23]=  "Edward deve ter mostrado à Sra. Lange as fotos falsas e o dossiê. Sem o Sr. Snow, Edward assumirá o cargo de Presidente.";
+		Portuguese_Dialogs[24]=  "Não tenho nenhuma prova concreta para prender o Sr. Edward. Preciso ser esperto.";
+		Portuguese_Dialogs[25]=  "Olá, Sr. Parker?";
+		Portuguese_Dialogs[26]=  "Está tudo bem, detetive? Por que me chamou aqui?";
+		Portuguese_Dialogs[27]=  "O xerife encontrou algo de grande importância. Está por aqui em algum lugar.";
+		Portuguese_Dialogs[28]=  "Afinal, estávamos enganados. A colisão foi um acidente. A caixa de charutos do Sr. Lange está em condições quase perfeitas.";
+		Portuguese_Dialogs[29]=  "Gostaria de um charuto, Sr. Parker?";
+		Portuguese_Dialogs[30]=  "Ahn.. Não, obrigado, estou bem.";
+		Portuguese_Dialogs[31]=  "Eu vou querer um. Como se abre esta coisa? Ah!!! Aqui está o trinco.";
+		Portuguese_Dialogs[32]=  "NÃÃÃO!!!!! Vamos morrer.";
+		Portuguese_Dialogs[33]=  "E por que isso, Sr. Parker?";
+		Portuguese_Dialogs[34]=  "Ahn....";
+		Portuguese_Dialogs[35]=  "O senhor armou a caixa de charutos e foi isso que matou o seu tio e o motorista dele.";
+		Portuguese_Dialogs[36]=  "Mas...mas...esta está intacta. Como??";
+		Portuguese_Dialogs[37]=  "Não havia como fazê-lo confessar. Fui esperto e peguei emprestada outra caixa de charutos do Sr. Snow. Ele ficou mais do que feliz em ajudar.";
+		Portuguese_Dialogs[38]=  "Parabéns, você desvendou o mistério por trás do assassinato de Stuart Lange.";
+		Portuguese_Dialogs[39]=  "Há muitos outros casos por aí só esperando para serem resolvidos por Ray Bennet.";
+		Portuguese_Dialogs[40]=  "Experimente os outros episódios de Mystery Case.";
 		
 
 
@@ -555,11 +639,10 @@ public class LanguageLoader : MonoBehaviour {
 			
 				for ( int j = 0; j<UN_KEY.Length; j++)
 				{	
-					// Spanish uses a different key scheme: "Dialog"+UN_KEY and
-					// "Dialogterm"+UN_KEY, with no scene prefix. Entries that share a UN_KEY value
-					// therefore write to the same key, and the last one written is kept.
-					PlayerPrefs.SetString("Dialogterm"+UN_KEY[j],CH_TEM[j].ToString());
-					PlayerPrefs.SetString("Dialog"+UN_KEY[j],Spanish_Dialogs[j]);
+					// Spanish dialogue and speakers go under the same keys as English, by scene
+					// and line, so a scene reads the active language from the same place.
+					PlayerPrefs.SetString(SceenKey[j]+"DialogGet"+UN_KEY[j],Spanish_Dialogs[j]);
+					PlayerPrefs.SetInt(SceenKey[j]+"CharGet"+UN_KEY[j],Character[j]);
 				}
 				break;
 				
@@ -572,10 +655,10 @@ public class LanguageLoader : MonoBehaviour {
 			
 				for ( int j = 0; j<UN_KEY.Length; j++)
 				{	
-					// Portuguese uses the same key scheme as Spanish, so a scene reading these
-					// keys gets the same layout from both languages.
-					PlayerPrefs.SetString("Dialogterm"+UN_KEY[j],CH_TEM[j].ToString());
-					PlayerPrefs.SetString("Dialog"+UN_KEY[j],Portuguese_Dialogs[j]);
+					// Portuguese uses the same keys as English and Spanish, so a scene gets the
+					// same layout from every language.
+					PlayerPrefs.SetString(SceenKey[j]+"DialogGet"+UN_KEY[j],Portuguese_Dialogs[j]);
+					PlayerPrefs.SetInt(SceenKey[j]+"CharGet"+UN_KEY[j],Character[j]);
 				}
 				break;
 			}

@@ -65,6 +65,13 @@ public class LanguageLoaderTests {
 		Assert.Equal(play, PlayerPrefs.GetString("LANG0"));
 		Assert.Equal(language, PlayerPrefs.GetInt("SelectedLanuuage"));
 		Assert.False(AppCount.LanguageChanged);
+
+		string[] dialogs = language == 2 ? LanguageLoader.Spanish_Dialogs : LanguageLoader.Portuguese_Dialogs;
+		Assert.All(dialogs.Take(41), line => Assert.False(string.IsNullOrEmpty(line)));
+		Assert.Equal(dialogs[0], PlayerPrefs.GetString("1DialogGet0"));
+		Assert.NotEqual(LanguageLoader.USA_Dialogs[0], PlayerPrefs.GetString("1DialogGet0"));
+		Assert.Equal(dialogs[40], PlayerPrefs.GetString("17DialogGet12"));
+		Assert.Equal(3, PlayerPrefs.GetInt("1CharGet1"));
 	}
 
 	[Fact]
