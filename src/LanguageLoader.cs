@@ -613,7 +613,7 @@ public class LanguageLoader : MonoBehaviour {
 				{
 					// Label texts go under "LANG"+mapped number, and UpdateLanguageComplete[i]
 					// marks slot i as written for the scenes.
-					PlayerPrefs.SetString("LANG"+UN_KEY_COMMONLANG[i].ToString(),USA[i]);	
+					PlayerPrefs.SetString("LANG"+UN_KEY_COMMONLANG[i],USA[i]);	
 					UpdateLanguageComplete[i] = true;
 				}
 			
@@ -633,7 +633,7 @@ public class LanguageLoader : MonoBehaviour {
 				case 2: 
 				for ( int i = 0; i<UN_KEY_COMMONLANG.Length; i++)
 				{
-					PlayerPrefs.SetString("LANG"+UN_KEY_COMMONLANG[i].ToString(),Spanish[i]);	
+					PlayerPrefs.SetString("LANG"+UN_KEY_COMMONLANG[i],Spanish[i]);	
 					UpdateLanguageComplete[i] = true;
 				}
 			
@@ -649,7 +649,7 @@ public class LanguageLoader : MonoBehaviour {
 				case 3:
 				for ( int i = 0; i<UN_KEY_COMMONLANG.Length; i++)
 				{
-					PlayerPrefs.SetString("LANG"+UN_KEY_COMMONLANG[i].ToString(),Portuguese[i]);			
+					PlayerPrefs.SetString("LANG"+UN_KEY_COMMONLANG[i],Portuguese[i]);			
 					UpdateLanguageComplete[i] = true;				
 				}
 			
